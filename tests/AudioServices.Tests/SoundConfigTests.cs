@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using CYDAVIK.AudioServices.V1.Core;
+using CYDAVIK.AudioServices.V1.Interfaces;
+using UnityEngine;
+using Xunit;
+
+namespace CYDAVIK.AudioServices.V1.Tests
+{
+    public class SoundConfigTests
+    {
+        static SoundConfig CreateConfig(AudioClipPlayOrder clipPlayOrder, params string[] assetPaths)
+        {
+            SoundConfig soundConfig = ScriptableObject.CreateInstance<SoundConfig>();
+            soundConfig.ClipPlayOrder = clipPlayOrder;
+            foreach (string assetPath in assetPaths)
+            {
+                soundConfig.AddAudioClip("guid-" + assetPath, assetPath);
+            }
+            return soundConfig;
+        }
+
+        [Fact]
+        public void ClipList_AddSetRemove_KeepsGuidsAndPathsParallel()
+        {
+            SoundConfig soundConfig = CreateConfig(AudioClipPlayOrder.Sequential, "a", "b", "c");
+            soundConfig.SetAudioClip(1, "guid-B", "B");
+            Assert.Equal("guid-B", soundConfig.GetAudioClipGuid(1));
+            Assert.Equal("B", soundConfig.GetAudioClipAssetPath(1));
+
+            soundConfig.RemoveAudioClipAt(0);
+            Assert.Equal(2, soundConfig.AudioClipCount);
+            Assert.Equal("guid-B", soundConfig.GetAudioClipGuid(0));
+            Assert.Equal("B", soundConfig.GetAudioClipAssetPath(0));
+
+            soundConfig.SelectNextAudioClip();
+            Assert.Equal("c", soundConfig.SelectedAudioClipAssetPath);
+            soundConfig.RemoveAudioClipAt(1);
+            Assert.Equal("guid-B", soundConfig.SelectedAudioClipGuid);
+
+            Assert.Throws<ArgumentOutOfRangeException>(() => soundConfig.RemoveAudioClipAt(1));
+        }
+
+        [Fact]
+        public void SelectNextAudioClip_PicksByPlayOrder()
+        {
+            string[] paths = { "a", "b", "c" };
+
+            SoundConfig defaultConfig = CreateConfig(AudioClipPlayOrder.Default, paths);
+            defaultConfig.SelectNextAudioClip();
+            defaultConfig.SelectNextAudioClip();
+            Assert.Equal("a", defaultConfig.SelectedAudioClipAssetPath);
+
+            SoundConfig sequentialConfig = CreateConfig(AudioClipPlayOrder.Sequential, paths);
+            string[] sequence = { sequentialConfig.SelectedAudioClipAssetPath, null, null, null };
+            for (int i = 1; i < sequence.Length; i++)
+            {
+                sequentialConfig.SelectNextAudioClip();
+                sequence[i] = sequentialConfig.SelectedAudioClipAssetPath;
+            }
+            Assert.Equal(new[] { "a", "b", "c", "a" }, sequence);
+
+            SoundConfig randomConfig = CreateConfig(AudioClipPlayOrder.Random, paths);
+            for (int i = 0; i < 20; i++)
+            {
+                randomConfig.SelectNextAudioClip();
+                Assert.Contains(randomConfig.SelectedAudioClipAssetPath, paths);
+            }
+
+            SoundConfig exhaustiveConfig = CreateConfig(AudioClipPlayOrder.RandomExhaustive, paths);
+            string[] round = Enumerable.Range(0, 3).Select(_ =>
+            {
+                exhaustiveConfig.SelectNextAudioClip();
+                return exhaustiveConfig.SelectedAudioClipAssetPath;
+            }).ToArray();
+            Assert.Equal(paths, round.OrderBy(path => path));
+        }
+
+        [Fact]
+        public void SelectedAudioClipResourcesPath_ConvertsAssetPath()
+        {
+            Assert.Equal("Sfx/hit", CreateConfig(AudioClipPlayOrder.Default, "Assets/Resources/Sfx/hit.wav").SelectedAudioClipResourcesPath);
+            Assert.Equal(string.Empty, CreateConfig(AudioClipPlayOrder.Default, "Assets/Audio/boom.wav").SelectedAudioClipResourcesPath);
+            Assert.Null(CreateConfig(AudioClipPlayOrder.Default).SelectedAudioClipResourcesPath);
+        }
+    }
+}
