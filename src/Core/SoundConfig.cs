@@ -115,7 +115,7 @@ namespace CYDAVIK.AudioServices.V1.Core
         public AudioClipPlayOrder ClipPlayOrder
         {
             get => _clipPlayOrder;
-            set => _clipPlayOrder = value;
+            set => SetClipPlayOrder(value);
         }
 
         public int AudioClipCount => _audioClipGuids.Count;
@@ -253,10 +253,15 @@ namespace CYDAVIK.AudioServices.V1.Core
         /// </summary>
         void SelectNextAudioClipRandomExhaustive()
         {
-            // With no clips the refilled pool stays empty and the indexer below throws.
             if (_randomAudioClipIndices == null || _randomAudioClipIndices.Count == 0)
             {
                 _randomAudioClipIndices = Enumerable.Range(0, AudioClipCount).ToList();
+            }
+
+            // With no clips the refilled pool stays empty and nothing is selected.
+            if (_randomAudioClipIndices.Count == 0)
+            {
+                return;
             }
             
             int randomIndex = UnityEngine.Random.Range(0, _randomAudioClipIndices.Count);

@@ -77,6 +77,37 @@ namespace CYDAVIK.AudioServices.V1.Tests
         }
 
         [Fact]
+        public void ClipPlayOrder_ChangeResetsSelection()
+        {
+            string[] paths = { "a", "b", "c" };
+            SoundConfig soundConfig = CreateConfig(AudioClipPlayOrder.Sequential, paths);
+            soundConfig.SelectNextAudioClip();
+            soundConfig.ClipPlayOrder = AudioClipPlayOrder.Sequential;
+            Assert.Equal("b", soundConfig.SelectedAudioClipAssetPath);
+
+            soundConfig.SelectNextAudioClip();
+            soundConfig.ClipPlayOrder = AudioClipPlayOrder.Default;
+            Assert.Equal("a", soundConfig.SelectedAudioClipAssetPath);
+
+            for (int i = 0; i < 10; i++)
+            {
+                soundConfig.ClipPlayOrder = AudioClipPlayOrder.Sequential;
+                soundConfig.ClipPlayOrder = AudioClipPlayOrder.RandomExhaustive;
+                string[] round = new string[3];
+                round[0] = soundConfig.SelectedAudioClipAssetPath;
+                soundConfig.SelectNextAudioClip();
+                round[1] = soundConfig.SelectedAudioClipAssetPath;
+                soundConfig.SelectNextAudioClip();
+                round[2] = soundConfig.SelectedAudioClipAssetPath;
+                Assert.Equal(paths, round.OrderBy(path => path));
+            }
+
+            SoundConfig emptyConfig = CreateConfig(AudioClipPlayOrder.RandomExhaustive);
+            emptyConfig.SelectNextAudioClip();
+            Assert.Null(emptyConfig.SelectedAudioClipGuid);
+        }
+
+        [Fact]
         public void SelectedAudioClipResourcesPath_ConvertsAssetPath()
         {
             Assert.Equal("Sfx/hit", CreateConfig(AudioClipPlayOrder.Default, "Assets/Resources/Sfx/hit.wav").SelectedAudioClipResourcesPath);
