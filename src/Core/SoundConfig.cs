@@ -285,14 +285,13 @@ namespace CYDAVIK.AudioServices.V1.Core
             {
                 // Only the text after the first "Resources/" is used; any later segments stay in
                 // the result.
-                string[] resourcesSplit = assetPath.Split(new string[] { "Resources/" }, StringSplitOptions.None);
+                string[] resourcesSplit = assetPath.Split(new string[] { "Resources/" }, 2, StringSplitOptions.None);
                 if (resourcesSplit.Length > 1)
                 {
                     string resourcesSplitRight = resourcesSplit[1];
                     string extension = Path.GetExtension(resourcesSplitRight);
-                    // Replace removes every occurrence of the extension text, not only the
-                    // trailing one.
-                    return resourcesSplitRight.Replace(extension, string.Empty);
+                    // Only the trailing extension is removed.
+                    return resourcesSplitRight.Substring(0, resourcesSplitRight.Length - extension.Length);
                 }
             }
 

@@ -111,6 +111,9 @@ namespace CYDAVIK.AudioServices.V1.Tests
         public void SelectedAudioClipResourcesPath_ConvertsAssetPath()
         {
             Assert.Equal("Sfx/hit", CreateConfig(AudioClipPlayOrder.Default, "Assets/Resources/Sfx/hit.wav").SelectedAudioClipResourcesPath);
+            Assert.Equal("Sfx/hit.wave", CreateConfig(AudioClipPlayOrder.Default, "Assets/Resources/Sfx/hit.wave.wav").SelectedAudioClipResourcesPath);
+            Assert.Equal("Music/Resources/theme", CreateConfig(AudioClipPlayOrder.Default, "Assets/Resources/Music/Resources/theme.ogg").SelectedAudioClipResourcesPath);
+            Assert.Equal("Sfx/hit", CreateConfig(AudioClipPlayOrder.Default, "Assets/Resources/Sfx/hit").SelectedAudioClipResourcesPath);
             Assert.Equal(string.Empty, CreateConfig(AudioClipPlayOrder.Default, "Assets/Audio/boom.wav").SelectedAudioClipResourcesPath);
             Assert.Null(CreateConfig(AudioClipPlayOrder.Default).SelectedAudioClipResourcesPath);
         }
