@@ -20,6 +20,21 @@ namespace CYDAVIK.AudioServices.V1.Tests
             return soundConfig;
         }
 
+        /// <summary>
+        /// The selected clip's path, then the selected path after each of count further picks.
+        /// </summary>
+        static string[] SelectedThenNext(SoundConfig soundConfig, int count)
+        {
+            string[] selected = new string[count + 1];
+            selected[0] = soundConfig.SelectedAudioClipAssetPath;
+            for (int i = 1; i <= count; i++)
+            {
+                soundConfig.SelectNextAudioClip();
+                selected[i] = soundConfig.SelectedAudioClipAssetPath;
+            }
+            return selected;
+        }
+
         [Fact]
         public void ClipList_AddSetRemove_KeepsGuidsAndPathsParallel()
         {
@@ -52,13 +67,7 @@ namespace CYDAVIK.AudioServices.V1.Tests
             Assert.Equal("a", defaultConfig.SelectedAudioClipAssetPath);
 
             SoundConfig sequentialConfig = CreateConfig(AudioClipPlayOrder.Sequential, paths);
-            string[] sequence = { sequentialConfig.SelectedAudioClipAssetPath, null, null, null };
-            for (int i = 1; i < sequence.Length; i++)
-            {
-                sequentialConfig.SelectNextAudioClip();
-                sequence[i] = sequentialConfig.SelectedAudioClipAssetPath;
-            }
-            Assert.Equal(new[] { "a", "b", "c", "a" }, sequence);
+            Assert.Equal(new[] { "a", "b", "c", "a" }, SelectedThenNext(sequentialConfig, 3));
 
             SoundConfig randomConfig = CreateConfig(AudioClipPlayOrder.Random, paths);
             for (int i = 0; i < 20; i++)
@@ -68,12 +77,7 @@ namespace CYDAVIK.AudioServices.V1.Tests
             }
 
             SoundConfig exhaustiveConfig = CreateConfig(AudioClipPlayOrder.RandomExhaustive, paths);
-            string[] round = Enumerable.Range(0, 3).Select(_ =>
-            {
-                exhaustiveConfig.SelectNextAudioClip();
-                return exhaustiveConfig.SelectedAudioClipAssetPath;
-            }).ToArray();
-            Assert.Equal(paths, round.OrderBy(path => path));
+            Assert.Equal(paths, SelectedThenNext(exhaustiveConfig, 3).Skip(1).OrderBy(path => path));
         }
 
         [Fact]
@@ -93,13 +97,7 @@ namespace CYDAVIK.AudioServices.V1.Tests
             {
                 soundConfig.ClipPlayOrder = AudioClipPlayOrder.Sequential;
                 soundConfig.ClipPlayOrder = AudioClipPlayOrder.RandomExhaustive;
-                string[] round = new string[3];
-                round[0] = soundConfig.SelectedAudioClipAssetPath;
-                soundConfig.SelectNextAudioClip();
-                round[1] = soundConfig.SelectedAudioClipAssetPath;
-                soundConfig.SelectNextAudioClip();
-                round[2] = soundConfig.SelectedAudioClipAssetPath;
-                Assert.Equal(paths, round.OrderBy(path => path));
+                Assert.Equal(paths, SelectedThenNext(soundConfig, 2).OrderBy(path => path));
             }
 
             SoundConfig emptyConfig = CreateConfig(AudioClipPlayOrder.RandomExhaustive);
