@@ -138,12 +138,14 @@ namespace CYDAVIK.AudioServices.V1.Core
 
         /// <summary>
         /// Throws if index is out of range. A selected index past the new end wraps to the first
-        /// clip.
+        /// clip. The removed clip leaves the current RandomExhaustive round, and later indices in it
+        /// shift down.
         /// </summary>
         public void RemoveAudioClipAt(int index)
         {
             _audioClipGuids.RemoveAt(index);
             _audioClipAssetPaths.RemoveAt(index);
+            _randomAudioClipIndices = _randomAudioClipIndices?.Where(i => i != index).Select(i => i > index ? i - 1 : i).ToList();
             
             if (_audioClipIndex >= AudioClipCount)
             {
